@@ -1,0 +1,11 @@
+using Autodesk.Revit.DB;
+
+namespace PelveRex.ElementExtentions.StorageClasses
+{
+    public class InsertedElementDataItem
+    {
+        public Element RelatedElement { get; set; }
+
+        public Element InsertedElement { get; set; }
+    }
+}
