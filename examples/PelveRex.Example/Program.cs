@@ -1,8 +1,16 @@
 using System;
+using System.Linq;
 using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
 using PelveRex.BimCore.Services.ElementProviders;
 using PelveRex.ElementExtentions.StorageClasses;
 using PelveRex.Geometry;
+using PelveRex.ElementExtentions;
+using PelveRex.Revit.FramingDimensioning.BusinessLogic.Comparers.Equality;
+using PelveRex.Revit.FramingDimensioning.BusinessLogic.Measure;
+using PelveRex.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasurers;
+using PelveRex.Revit.FramingDimensioning.BusinessLogic.Model.Rule;
+using PelveRex.Revit.FramingDimensioning.DataAccess.Repositories;
 
 // Plays the host's part: builds a small model in the host stand-in and runs each job once.
 var doc = new Document();
@@ -23,3 +31,23 @@ data.AddItem(other, beam);
 data.Delete(beam);
 foreach (var item in data.Items)
     Console.WriteLine($"Inserted pair left: {item.RelatedElement.Id} -> {item.InsertedElement.Id}");
+
+var view = new View(doc);
+var rule = new ElementMeasureRule { DimensionType = new DimensionType(doc) };
+var measurer = new SingleElementMeasurerGeneric(new DocumentContainer(new UIDocument(doc)), rule, new DimensionTypesRepository(doc), view);
+foreach (var dimension in measurer.Measure(beam))
+    Console.WriteLine($"Beam dimension: {dimension.Value} ft, type {dimension.DimensionType.Id}, view {dimension.View.Id}");
+
+var lines = new[]
+{
+    Line.CreateBound(XYZ.Zero, new XYZ(1, 0, 0)),
+    Line.CreateBound(new XYZ(0, 2, 0), new XYZ(3, 2, 0)),
+    Line.CreateBound(new XYZ(5, 1, 0), new XYZ(2, 1, 0)),
+    Line.CreateBound(XYZ.Zero, new XYZ(0, 1, 0)),
+};
+foreach (var group in lines.GroupBy(l => l, new ParallelLinesDirectionEqualityComparer()))
+    Console.WriteLine($"Direction group {group.Key.Direction}: {group.Count()} lines");
+
+var measurement = new MeasurementBase { MeasureLine = line };
+measurement.MoveTo(new XYZ(2, 3, 0));
+Console.WriteLine($"Measure line moved to {measurement.MeasureLine.GetEndPoint(0)} - {measurement.MeasureLine.GetEndPoint(1)}");

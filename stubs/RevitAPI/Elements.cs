@@ -58,6 +58,13 @@ namespace Autodesk.Revit.DB
     {
         private readonly List<Element> _elements = new List<Element>();
 
+        public Document()
+        {
+            Create = new Creation.Document(this);
+        }
+
+        public Creation.Document Create { get; }
+
         internal ElementId Add(Element element)
         {
             _elements.Add(element);
@@ -85,5 +92,77 @@ namespace Autodesk.Revit.DB
         }
 
         public IList<Element> ToElements() => _elements.ToList();
+    }
+}
+
+namespace Autodesk.Revit.DB
+{
+    public class View : Element
+    {
+        public View(Document document) : base(document) { }
+    }
+
+    public class DimensionType : Element
+    {
+        public DimensionType(Document document) : base(document) { }
+    }
+
+    public class IndependentTag : Element
+    {
+        public IndependentTag(Document document) : base(document) { }
+    }
+
+    public class Dimension : Element
+    {
+        internal Dimension(Document document) : base(document) { }
+
+        public View View { get; internal set; }
+        public Curve Curve { get; internal set; }
+        public ReferenceArray References { get; internal set; }
+        public DimensionType DimensionType { get; internal set; }
+
+        /// <summary>Distance from the first to the last reference, measured along the line.</summary>
+        public double Value => Math.Abs((References.Last().GlobalPoint - References.First().GlobalPoint).DotProduct(((Line)Curve).Direction));
+    }
+
+    public class Reference
+    {
+        public Reference(XYZ globalPoint)
+        {
+            GlobalPoint = globalPoint;
+        }
+
+        public XYZ GlobalPoint { get; }
+    }
+
+    public class ReferenceArray : IEnumerable<Reference>
+    {
+        private readonly List<Reference> _references = new List<Reference>();
+
+        public int Size => _references.Count;
+
+        public void Append(Reference reference) => _references.Add(reference);
+
+        public IEnumerator<Reference> GetEnumerator() => _references.GetEnumerator();
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+}
+
+namespace Autodesk.Revit.Creation
+{
+    using Autodesk.Revit.DB;
+
+    public class Document
+    {
+        private readonly DB.Document _document;
+
+        internal Document(DB.Document document)
+        {
+            _document = document;
+        }
+
+        public Dimension NewDimension(View view, Line line, ReferenceArray references, DimensionType dimensionType)
+            => new Dimension(_document) { View = view, Curve = line, References = references, DimensionType = dimensionType };
     }
 }

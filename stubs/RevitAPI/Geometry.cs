@@ -46,6 +46,8 @@ namespace Autodesk.Revit.DB
         }
 
         public XYZ GetEndPoint(int index) => index == 0 || index == 1 ? _ends[index] : throw new ArgumentOutOfRangeException(nameof(index));
+
+        public Reference GetEndPointReference(int index) => new Reference(GetEndPoint(index));
     }
 
     public class Line : Curve

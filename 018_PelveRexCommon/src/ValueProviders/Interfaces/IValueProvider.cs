@@ -5,3 +5,11 @@ namespace PelveRex.Common.ValueProviders.Interfaces
         TOut Provide(TIn input);
     }
 }
+
+namespace PelveRex.Common.ValueProviders.Interfaces
+{
+    public interface IValueProvider<T>
+    {
+        T Provide();
+    }
+}

@@ -1,0 +1,6 @@
+namespace PelveRex.Revit.FramingDimensioning.BusinessLogic.Factories.Helpers
+{
+    public class ElementOrLinkedElement
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace PelveRex.Revit.FramingDimensioning.BusinessLogic.Measure.Enums
+{
+    public enum MeasurementCategory
+    {
+        Default,
+        Sloped
+    }
+}
