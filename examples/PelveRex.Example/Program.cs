@@ -1,10 +1,16 @@
 using System;
 using System.Linq;
+using Button = System.Windows.Forms.Button;
+using Ac.Mui;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 using PelveRex.BimCore.Services.ElementProviders;
 using PelveRex.ElementExtentions.StorageClasses;
 using PelveRex.Geometry;
+using PelveRex.Revit.Extentions.Common.Controls;
+using PelveRex.Revit.Extentions.Common.Controls.SortMarkClasses.HellperClasses;
+using PelveRex.SmartBrowser.Mui;
+using PelveRex.SplitExtentions.HelperClasses;
 using PelveRex.ElementExtentions;
 using PelveRex.Revit.FramingDimensioning.BusinessLogic.Comparers.Equality;
 using PelveRex.Revit.FramingDimensioning.BusinessLogic.Measure;
@@ -51,3 +57,18 @@ foreach (var group in lines.GroupBy(l => l, new ParallelLinesDirectionEqualityCo
 var measurement = new MeasurementBase { MeasureLine = line };
 measurement.MoveTo(new XYZ(2, 3, 0));
 Console.WriteLine($"Measure line moved to {measurement.MeasureLine.GetEndPoint(0)} - {measurement.MeasureLine.GetEndPoint(1)}");
+
+foreach (var language in new[] { "en", "de" })
+{
+    Localization.Language = language;
+    var form = new BrowserForm { Name = "browserForm", Text = "Smart browser" };
+    var button = new Button { Name = "searchButton", Text = "Search" };
+    form.Controls.Add(button);
+    SmartBrowserMui.SetControlsText(form);
+    Console.WriteLine($"[{language}] group field: {ListViewFieldsTranslation.TranslateGroupField("Other")}");
+    Console.WriteLine($"[{language}] sort mark caption: {AdditionalCalculatedParamInfoUtils.ConstructSortMarkNumberParameterData().Name}");
+    Console.WriteLine($"[{language}] description: {new LocalizedAttributeSplitExtensions("labelLength", "Length", "<", ">").Description}");
+    Console.WriteLine($"[{language}] form: {form.Text}, button: {button.Text}, search label: {SmartBrowserMui.GetString("labelSearch", "Search")}");
+}
+
+class BrowserForm : System.Windows.Forms.Form { }

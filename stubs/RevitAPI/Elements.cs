@@ -166,3 +166,20 @@ namespace Autodesk.Revit.Creation
             => new Dimension(_document) { View = view, Curve = line, References = references, DimensionType = dimensionType };
     }
 }
+
+namespace Autodesk.Revit.DB
+{
+    public enum StorageType
+    {
+        None,
+        Integer,
+        Double,
+        String,
+        ElementId
+    }
+
+    public class FamilySymbol : Element
+    {
+        public FamilySymbol(Document document) : base(document) { }
+    }
+}

@@ -1,0 +1,6 @@
+namespace PelveRex.BimCore.Enums;
+
+public enum ParameterSource
+{
+    BuildInBuildInParameters
+}
