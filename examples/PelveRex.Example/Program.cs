@@ -7,6 +7,9 @@ using Autodesk.Revit.UI;
 using PelveRex.BimCore.Services.ElementProviders;
 using PelveRex.ElementExtentions.StorageClasses;
 using PelveRex.Geometry;
+using PelveRex.Revit.InsertExtensions.Model;
+using PelveRex.Revit.InsertExtensions.Model.Base;
+using PelveRex.Revit.InsertExtensions.Searching.ElementSearchers;
 using PelveRex.Revit.Extentions.Common.Controls;
 using PelveRex.Revit.Extentions.Common.Controls.SortMarkClasses.HellperClasses;
 using PelveRex.SmartBrowser.Mui;
@@ -70,5 +73,17 @@ foreach (var language in new[] { "en", "de" })
     Console.WriteLine($"[{language}] description: {new LocalizedAttributeSplitExtensions("labelLength", "Length", "<", ">").Description}");
     Console.WriteLine($"[{language}] form: {form.Text}, button: {button.Text}, search label: {SmartBrowserMui.GetString("labelSearch", "Search")}");
 }
+
+var model = new Document();
+var hostLine = Line.CreateBound(XYZ.Zero, new XYZ(10, 0, 0));
+var host = new ElementHost(new FamilyInstance(model) { Location = new LocationCurve(hostLine) });
+FamilyInstance Joist(double x) => new(model) { Location = new LocationCurve(Line.CreateBound(new XYZ(x, -1, 0), new XYZ(x, 1, 0))) };
+Joist(2); Joist(5); Joist(8);
+var cached = new CachedIntersectionFinder(host, null, new DocumentElementSearcher());
+foreach (var crossing in cached.FindIntersections(hostLine, new(), new()))
+    Console.WriteLine($"Joist {crossing.Item1.Id} crosses the beam at {crossing.Item4}");
+Joist(9);
+Console.WriteLine($"Cached finder after a fourth joist: {cached.FindIntersections(hostLine, new(), new()).Count} crossings");
+Console.WriteLine($"Plain finder: {new IntersectionsFinder(host, null, new DocumentElementSearcher()).FindIntersections(hostLine, new(), new()).Count} crossings");
 
 class BrowserForm : System.Windows.Forms.Form { }

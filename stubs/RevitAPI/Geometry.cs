@@ -59,3 +59,27 @@ namespace Autodesk.Revit.DB
         public XYZ Direction => (GetEndPoint(1) - GetEndPoint(0)).Normalize();
     }
 }
+
+namespace Autodesk.Revit.DB
+{
+    public class Transform
+    {
+        private readonly XYZ _origin, _basisX, _basisY, _basisZ;
+
+        private Transform(XYZ origin, XYZ basisX, XYZ basisY, XYZ basisZ)
+        {
+            _origin = origin;
+            _basisX = basisX;
+            _basisY = basisY;
+            _basisZ = basisZ;
+        }
+
+        public static Transform Identity => new Transform(XYZ.Zero, new XYZ(1, 0, 0), new XYZ(0, 1, 0), new XYZ(0, 0, 1));
+
+        public XYZ OfPoint(XYZ point) => _origin + _basisX * point.X + _basisY * point.Y + _basisZ * point.Z;
+    }
+
+    public class Plane
+    {
+    }
+}
