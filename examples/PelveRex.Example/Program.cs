@@ -6,6 +6,7 @@ using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 using PelveRex.BimCore.Services.ElementProviders;
 using PelveRex.ElementExtentions.StorageClasses;
+using PelveRex.CommonControls.HelperClasses;
 using PelveRex.Geometry;
 using PelveRex.Revit.InsertExtensions.Model;
 using PelveRex.Revit.InsertExtensions.Model.Base;
@@ -85,5 +86,18 @@ foreach (var crossing in cached.FindIntersections(hostLine, new(), new()))
 Joist(9);
 Console.WriteLine($"Cached finder after a fourth joist: {cached.FindIntersections(hostLine, new(), new()).Count} crossings");
 Console.WriteLine($"Plain finder: {new IntersectionsFinder(host, null, new DocumentElementSearcher()).FindIntersections(hostLine, new(), new()).Count} crossings");
+
+var beamFile = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "beam.json");
+var read = JsonDeserializer<BeamSpec>.DeserializeJsonFromPath(beamFile);
+Console.WriteLine($"Read from beam.json: {read.Name}, {read.Length} ft");
+read.Length *= 2;
+System.IO.File.WriteAllText(beamFile + ".doubled", JsonDeserializer<BeamSpec>.Serialize(read));
+Console.WriteLine($"Written to beam.json.doubled: {System.IO.File.ReadAllText(beamFile + ".doubled")}");
+
+class BeamSpec
+{
+    public string Name { get; set; }
+    public double Length { get; set; }
+}
 
 class BrowserForm : System.Windows.Forms.Form { }

@@ -2,7 +2,6 @@ using System.Resources;
 using System.Windows;
 using System.Windows.Controls;
 using PelveRex.CommonControls.HelperClasses;
-using PelveRex.CommonControls.Repositories;
 using PelveRex.Wpf.Extensions;
 using Ac.Mui;
 

@@ -1,6 +1,5 @@
 using System.Windows.Controls;
 using System.Windows;
-using PelveRex.CommonControls.Filtering.ViewModel;
 
 namespace PelveRex.CommonControls.Filtering.Implementations.RecursiveFilter.View;
 
