@@ -15,6 +15,7 @@ using PelveRex.Revit.Extentions.Common.Controls;
 using PelveRex.Revit.Extentions.Common.Controls.SortMarkClasses.HellperClasses;
 using PelveRex.SmartBrowser.Mui;
 using PelveRex.SplitExtentions.HelperClasses;
+using PelveRex.Wpf.Preload;
 using PelveRex.ElementExtentions;
 using PelveRex.Revit.FramingDimensioning.BusinessLogic.Comparers.Equality;
 using PelveRex.Revit.FramingDimensioning.BusinessLogic.Measure;
@@ -93,6 +94,11 @@ Console.WriteLine($"Read from beam.json: {read.Name}, {read.Length} ft");
 read.Length *= 2;
 System.IO.File.WriteAllText(beamFile + ".doubled", JsonDeserializer<BeamSpec>.Serialize(read));
 Console.WriteLine($"Written to beam.json.doubled: {System.IO.File.ReadAllText(beamFile + ".doubled")}");
+
+var before = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName().Name).ToList();
+Preloader.Load();
+foreach (var loaded in AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName().Name).Except(before))
+    Console.WriteLine($"Preloaded: {loaded}");
 
 class BeamSpec
 {

@@ -1,6 +1,5 @@
 using PelveRex.BimTreeCore.UI.ParametersSelection;
 using PelveRex.BimTreeCore.ViewModels;
-using PelveRex.BimTreeCore.ViewModels.BIM.TreeItems.ItemPropertySelection;
 using PelveRex.Common.UI;
 using PelveRex.Wpf.Extensions.Base;
 using PelveRex.Wpf.Preload;

@@ -1,0 +1,5 @@
+namespace PelveRex.Wpf.Styles;
+
+public class DarkTheme : IThemeResources
+{
+}

@@ -1,0 +1,7 @@
+namespace PelveRex.Wpf.Styles;
+
+public enum ThemeType
+{
+    Light,
+    Dark
+}

@@ -1,0 +1,6 @@
+namespace PelveRex.Wpf.Extensions.Base
+{
+    public class ViewModelBaseWithUIValidation : ViewModelBase
+    {
+    }
+}
