@@ -41,7 +41,7 @@ public class JsonDeserializerTests
     }
 
     [Fact]
-    public void UrlReadParsesServedJsonAndGivesDefaultForInvalid()
+    public async Task UrlReadParsesServedJsonAndGivesDefaultForInvalid()
     {
         var free = new TcpListener(IPAddress.Loopback, 0);
         free.Start();
@@ -63,6 +63,6 @@ public class JsonDeserializerTests
 
         Assert.Equal("B1", JsonDeserializer<Beam>.DeserializeJsonFromUrl(url + "beam").Name);
         Assert.Null(JsonDeserializer<Beam>.DeserializeJsonFromUrl(url + "bad"));
-        Assert.True(serving.Wait(5000));
+        await serving;
     }
 }
