@@ -24,10 +24,11 @@ namespace PelveRex.BimTreeCore.UI.QuickHide.Views
         {
             DataContext = bimModel;
             // Without a ParentView, ViewLoaded runs as soon as the model is set instead of waiting
-            // for Loaded.
+            // for Loaded, and Loaded no longer runs it again.
             if (bimModel.ParentView == null)
             {
                 ((QuickHideRepresenterModel)DataContext).ViewLoaded();
+                Loaded -= MainView_Loaded;
             }
         }
 
