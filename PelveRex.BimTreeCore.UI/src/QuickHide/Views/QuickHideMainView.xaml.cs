@@ -27,7 +27,7 @@ namespace PelveRex.BimTreeCore.UI.QuickHide.Views
             // for Loaded, and Loaded no longer runs it again.
             if (bimModel.ParentView == null)
             {
-                ((QuickHideRepresenterModel)DataContext).ViewLoaded();
+                bimModel.ViewLoaded();
                 Loaded -= MainView_Loaded;
             }
         }
@@ -35,7 +35,7 @@ namespace PelveRex.BimTreeCore.UI.QuickHide.Views
         void MainView_Loaded(object sender, RoutedEventArgs e)
         {
             // Loaded may come before SetModel; DataContext is then null and ViewLoaded is skipped.
-            if ((QuickHideRepresenterModel)DataContext != null)
+            if (DataContext != null)
             {
                 ((QuickHideRepresenterModel)DataContext).ViewLoaded();
             }

@@ -4,10 +4,7 @@ namespace PelveRex.Common.ValueProviders.Interfaces
     {
         TOut Provide(TIn input);
     }
-}
 
-namespace PelveRex.Common.ValueProviders.Interfaces
-{
     public interface IValueProvider<T>
     {
         T Provide();
